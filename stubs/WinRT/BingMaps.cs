@@ -206,19 +206,9 @@ namespace Bing.Maps
             element.SetValue(PositionProperty, location);
         }
 
-        public static Location GetPosition(DependencyObject element)
-        {
-            return (Location)element.GetValue(PositionProperty);
-        }
-
         public static void SetPositionAnchor(DependencyObject element, Point anchorPoint)
         {
             element.SetValue(PositionAnchorProperty, anchorPoint);
-        }
-
-        public static Point GetPositionAnchor(DependencyObject element)
-        {
-            return (Point)(element.GetValue(PositionAnchorProperty) ?? new Point());
         }
     }
 

@@ -12,9 +12,7 @@ namespace Windows.UI.Core
 
     public enum CoreDispatcherPriority
     {
-        Low = -1,
         Normal = 0,
-        High = 1,
     }
 
     public sealed class CoreWindow

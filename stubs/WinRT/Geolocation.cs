@@ -8,7 +8,6 @@ namespace Windows.Devices.Geolocation
     public enum PositionAccuracy
     {
         Default = 0,
-        High = 1,
     }
 
     public enum PositionSource
