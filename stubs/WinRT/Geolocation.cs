@@ -34,10 +34,10 @@ namespace Windows.Devices.Geolocation
 
         internal static void Report(double latitude, double longitude, PositionSource source)
         {
+            var args = new PositionChangedEventArgs(new Geoposition(new Geocoordinate(latitude, longitude, source)));
             foreach (var geolocator in Running.ToArray())
             {
-                var coordinate = new Geocoordinate(latitude, longitude, source);
-                geolocator.PositionChanged?.Invoke(geolocator, new PositionChangedEventArgs(new Geoposition(coordinate)));
+                geolocator.PositionChanged?.Invoke(geolocator, args);
             }
         }
     }
