@@ -23,9 +23,9 @@ namespace CurrentLocationGPS.Tests
         // The last screen that the host printed.
         public string Screen => Output.Substring(Output.LastIndexOf("Screen:", StringComparison.Ordinal));
 
-        public static string Reply(string name)
+        public static string Reply(string name, string xmlns = null)
         {
-            return "<Response><Locations><Location><Name>" + name + "</Name></Location></Locations></Response>";
+            return "<Response" + (xmlns == null ? "" : " xmlns=\"" + xmlns + "\"") + "><Locations><Location><Name>" + name + "</Name></Location></Locations></Response>";
         }
 
         public static ProgramRun Start(string commands, string body = "<Response></Response>", int status = 200)

@@ -18,9 +18,10 @@ namespace CurrentLocationGPS.Tests
         [InlineData("Chiyoda, Tokyo, JP", "(35.6812,139.7671)\\nChiyoda, Tokyo, JP", "Chiyoda, Tokyo, JP")]
         [InlineData(null, "(35.6812,139.7671)", "位置情報が取得できません")]
         [InlineData("Marunouchi 1-chome, Chiyoda-ku, Tokyo, JP", "(35.6812,139.7671)\\nMarun...a-ku, Tokyo, JP", "Marunouchi 1-chome, Chiyoda-ku, Tokyo, JP")]
-        public void SatelliteFixCentresAndPinsTheMapWithThePlaceName(string name, string gpsText, string panelText)
+        [InlineData("Chiyoda, Tokyo, JP", "(35.6812,139.7671)\\nChiyoda, Tokyo, JP", "Chiyoda, Tokyo, JP", "http://schemas.microsoft.com/search/local/ws/rest/v1")]
+        public void SatelliteFixCentresAndPinsTheMapWithThePlaceName(string name, string gpsText, string panelText, string xmlns = null)
         {
-            var run = ProgramRun.Start(Tokyo, name == null ? "<Response></Response>" : ProgramRun.Reply(name));
+            var run = ProgramRun.Start(Tokyo, name == null ? "<Response></Response>" : ProgramRun.Reply(name, xmlns));
 
             Assert.Equal("GET http://dev.virtualearth.net/REST/v1/Locations/35.6812,%20139.7671?o=xml&key=YOUR_BING_MAPS_KEY HTTP/1.1", Assert.Single(run.Requests));
             Assert.Contains("[4] Map Center=(35.6812,139.7671) ZoomLevel=16\n"
@@ -28,6 +29,16 @@ namespace CurrentLocationGPS.Tests
                 + "          [6] StackPanel Position=(35.6812,139.7671)\n"
                 + "            [7] TextBlock Text=\"" + panelText + "\"\n"
                 + "          [8] Pushpin Text=\"" + gpsText + "\" Position=(35.6812,139.7671) Anchor=(14,27)\n", run.Screen);
+        }
+
+        [Fact]
+        public void EachFixReplacesThePinsAndPanelOfTheFixBefore()
+        {
+            var run = ProgramRun.Start("gps 34.6937 135.5023\n" + Tokyo, ProgramRun.Reply("Chiyoda, Tokyo, JP"));
+
+            Assert.Equal(2, run.Requests.Count);
+            Assert.DoesNotContain("34.6937", run.Screen);
+            Assert.EndsWith("[8] Pushpin Text=\"(35.6812,139.7671)\\nChiyoda, Tokyo, JP\" Position=(35.6812,139.7671) Anchor=(14,27)\n", run.Screen);
         }
 
         [Theory]

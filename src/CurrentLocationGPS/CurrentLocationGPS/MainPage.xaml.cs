@@ -182,16 +182,17 @@ namespace CurrentLocationGPS
                     myXML = XElement.Parse(response);
                     var mylocationName = "";
 
-                    if ((myXML.Descendants().Where(T => T.Name == "Locations").Count() == 0))
+                    if ((myXML.Descendants().Where(T => T.Name.LocalName == "Locations").Count() == 0))
                     {
                         mylocationName = "位置情報が取得できません";
                     }
                     else
                     {
-                        mylocationName = myXML.Descendants().Where(T => T.Name == "Location").Select(T => T.Element("Name").Value).FirstOrDefault();
+                        mylocationName = myXML.Descendants().Where(T => T.Name.LocalName == "Location").Select(T => T.Element(T.Name.Namespace + "Name").Value).FirstOrDefault();
                     }
 
                     owner.myMap.SetView(new Location(double.Parse(owner.myLatitude), double.Parse(owner.myLongitude)), 16);
+                    owner.myMap.Children.Clear();
                     Pushpin myPushpin = new Pushpin();
                     myPushpin.Text = "I'm here.";
                     owner.myMap.Children.Add(myPushpin);
