@@ -175,8 +175,10 @@ namespace CurrentLocationGPS
             {
                 try
                 {
-                    var url = "http://dev.virtualearth.net/REST/v1/Locations/" + owner.myLatitude + ", " + owner.myLongitude + "?o=xml&key=" + AppID;
-                    var client = new global::System.Net.Http.HttpClient();
+                    var myLatitude = owner.myLatitude;
+                    var myLongitude = owner.myLongitude;
+                    var url = "http://dev.virtualearth.net/REST/v1/Locations/" + myLatitude + ", " + myLongitude + "?o=xml&key=" + AppID;
+                    using var client = new global::System.Net.Http.HttpClient();
                     var response = await client.GetStringAsync(new Uri(url));
                     XElement myXML;
                     myXML = XElement.Parse(response);
@@ -188,16 +190,16 @@ namespace CurrentLocationGPS
                     }
                     else
                     {
-                        mylocationName = myXML.Descendants().Where(T => T.Name.LocalName == "Location").Select(T => T.Element(T.Name.Namespace + "Name").Value).FirstOrDefault();
+                        mylocationName = myXML.Descendants().Where(T => T.Name.LocalName == "Location").Select(T => T.Element(T.Name.Namespace + "Name").Value).FirstOrDefault() ?? "位置情報が取得できません";
                     }
 
-                    owner.myMap.SetView(new Location(double.Parse(owner.myLatitude), double.Parse(owner.myLongitude)), 16);
+                    owner.myMap.SetView(new Location(double.Parse(myLatitude), double.Parse(myLongitude)), 16);
                     owner.myMap.Children.Clear();
                     Pushpin myPushpin = new Pushpin();
                     myPushpin.Text = "I'm here.";
                     owner.myMap.Children.Add(myPushpin);
 
-                    var location = new global::Bing.Maps.Location(double.Parse(owner.myLatitude), double.Parse(owner.myLongitude));
+                    var location = new global::Bing.Maps.Location(double.Parse(myLatitude), double.Parse(myLongitude));
                     MapLayer.SetPosition(myPushpin, location);
                     TextBlock myText = new TextBlock();
                     myText.Text = mylocationName;
@@ -209,7 +211,7 @@ namespace CurrentLocationGPS
                     owner.myMap.Children.Add(panelToggler.infoPanel);
 
                     // gps現在地の表示
-                    var gpsInform = "(" + owner.myLatitude + "," + owner.myLongitude + ")";
+                    var gpsInform = "(" + myLatitude + "," + myLongitude + ")";
                     Pushpin gpsPushpin = new Pushpin();
                     MapLayer.SetPosition(gpsPushpin, location);
                     MapLayer.SetPositionAnchor(gpsPushpin, new global::Windows.Foundation.Point(14, 27));
