@@ -167,14 +167,12 @@ namespace CurrentLocationGPS
         {
             Popup myPopup = new Popup();
             myPopup.IsLightDismissEnabled = true;
-            var _with1 = myPopup;
             const double POPUP_WIDTH = 346;
-            _with1.Width = POPUP_WIDTH;
-            _with1.Height = Window.Current.Bounds.Height;
+            myPopup.Width = POPUP_WIDTH;
+            myPopup.Height = Window.Current.Bounds.Height;
             AboutControl aboutControl = new AboutControl();
-            var _with2 = aboutControl;
-            _with2.Width = POPUP_WIDTH;
-            _with2.Height = Window.Current.Bounds.Height;
+            aboutControl.Width = POPUP_WIDTH;
+            aboutControl.Height = Window.Current.Bounds.Height;
             myPopup.Child = aboutControl;
             myPopup.SetValue(Canvas.LeftProperty, Window.Current.Bounds.Width - POPUP_WIDTH);
             myPopup.SetValue(Canvas.TopProperty, 0);
@@ -185,7 +183,7 @@ namespace CurrentLocationGPS
         private async void PrivacyPolicyShow()
         {
             var urilink = new Uri("http://privacy.example/app/privacypolicy.htm");
-            var success = await global::Windows.System.Launcher.LaunchUriAsync(urilink);            
+            await global::Windows.System.Launcher.LaunchUriAsync(urilink);
         }
 
         private bool _contentLoaded;

@@ -95,11 +95,9 @@ namespace CurrentLocationGPS
         // PositionChanged
         private async void myGeolocator_PositionChanged(Geolocator sender, PositionChangedEventArgs args)
         {                     
-                var _with1 = args;
-
-                if (_with1.Position.Coordinate.PositionSource == PositionSource.Satellite)
+                if (args.Position.Coordinate.PositionSource == PositionSource.Satellite)
                 {
-                    var myCoordinate = _with1.Position.Coordinate;
+                    var myCoordinate = args.Position.Coordinate;
                     myLatitude = myCoordinate.Latitude.ToString();
                     myLongitude = myCoordinate.Longitude.ToString();
 
