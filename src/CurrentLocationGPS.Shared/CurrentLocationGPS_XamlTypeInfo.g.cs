@@ -166,8 +166,8 @@ namespace CurrentLocationGPS.CurrentLocationGPS_XamlTypeInfo {
 
         private void VectorAdd_23_IObservableVector(object instance, object item) {
             System.Collections.Generic.ICollection<object> collection = ((System.Collections.Generic.ICollection<object>)instance);
-            object newItem = ((object)(item));
-            collection.Add(((object)(newItem)));
+            object newItem = item;
+            collection.Add(newItem);
         }
         private void VectorAdd_27_LocationCollection(object instance, object item) {
             System.Collections.Generic.ICollection<global::Bing.Maps.Location> collection = ((System.Collections.Generic.ICollection<global::Bing.Maps.Location>)instance);
@@ -913,7 +913,7 @@ namespace CurrentLocationGPS.CurrentLocationGPS_XamlTypeInfo {
         }
         private object get_53_VenueFloorDataSource_Items(object instance) {
             global::Bing.Maps.VenueMaps.VenueFloorDataSource that = ((global::Bing.Maps.VenueMaps.VenueFloorDataSource)instance);
-            return ((object)(that.Items));
+            return that.Items;
         }
         private object get_54_VenueFloorDataSource_Name(object instance) {
             global::Bing.Maps.VenueMaps.VenueFloorDataSource that = ((global::Bing.Maps.VenueMaps.VenueFloorDataSource)instance);
