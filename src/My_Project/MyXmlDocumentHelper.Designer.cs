@@ -10,58 +10,34 @@ namespace CurrentLocationGPS.My
         }
         public static string get_Value(System.Collections.Generic.IEnumerable<System.Xml.Linq.XElement> source)
         {
-            try
+            foreach (var e in source)
             {
-                foreach (var e in source)
-                {
-                    return e.Value;
-                }
-            }
-            finally
-            {
+                return e.Value;
             }
             return null;
         }
         public static void set_Value(System.Collections.Generic.IEnumerable<System.Xml.Linq.XElement> source, string value)
         {
-            try
+            foreach (var e in source)
             {
-                foreach (var e in source)
-                {
-                    e.Value = value;
-                    break;
-                }
-            }
-            finally
-            {
+                e.Value = value;
+                break;
             }
         }
         public static string get_AttributeValue(System.Collections.Generic.IEnumerable<System.Xml.Linq.XElement> source, System.Xml.Linq.XName name)
         {
-            try
+            foreach (var e in source)
             {
-                foreach (var e in source)
-                {
-                    return (string)e.Attribute(name);
-                }
-            }
-            finally
-            {
+                return (string)e.Attribute(name);
             }
             return null;
         }
         public static void set_AttributeValue(System.Collections.Generic.IEnumerable<System.Xml.Linq.XElement> source, System.Xml.Linq.XName name, string value)
         {
-            try
+            foreach (var e in source)
             {
-                foreach (var e in source)
-                {
-                    e.SetAttributeValue(name, value);
-                    break;
-                }
-            }
-            finally
-            {
+                e.SetAttributeValue(name, value);
+                break;
             }
         }
         public static string get_AttributeValue(System.Xml.Linq.XElement source, System.Xml.Linq.XName name)
